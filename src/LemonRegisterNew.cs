@@ -15,7 +15,7 @@ namespace BravoDor
 {
     public partial class LemonRegisterNew : Form
     {
-        private int SceneID { get; set; }
+        internal int SceneID { get; set; }
 
         private int count;
 
@@ -85,15 +85,15 @@ namespace BravoDor
         private void txtPhone_MouseLeave(object sender, EventArgs e)
         {
             // Validates when the pointer leaves the box and enables sending only for a well-formed
-            // number. It shares hasError with the full check.
+            // number. phoneError is what btnSendMsg_Click reads.
             if (!string.IsNullOrEmpty(txtPhone.Text.Trim()) && CheckPhoneFormat(txtPhone.Text.Trim()))
             {
-                this.hasError = false;
+                this.phoneError = false;
                 btnSendMsg.Enabled = true;
             }
             else
             {
-                this.hasError = true;
+                this.phoneError = true;
                 btnSendMsg.Enabled = false;
             }
         }
@@ -221,7 +221,11 @@ namespace BravoDor
             {
                 Console.WriteLine(re.Message);
             }
-            reader.Close();
+            finally
+            {
+                // Closing frees the connection for the next post, after a good read too.
+                reader.Close();
+            }
             return null;
         }
 
@@ -354,8 +358,9 @@ namespace BravoDor
             }
             if (!string.IsNullOrEmpty(ticket))
             {
-                // The QR image URL is WxQrCodeUrl followed by the ticket.
-                var stream = WebRequest.Create(ConfigurationManager.AppSettings["WxQrCodeUrl"] + ticket).GetResponse().GetResponseStream();
+                // The QR image URL is WxQrCodeUrl followed by the ticket. It is read whole, which frees
+                // the connection for the next request.
+                var stream = new MemoryStream(new WebClient().DownloadData(ConfigurationManager.AppSettings["WxQrCodeUrl"] + ticket));
                 picBoxWX.Image = Image.FromStream(stream);
                 btnSmallIco.Visible = true;
             }
@@ -363,7 +368,7 @@ namespace BravoDor
             {
                 // Without a ticket, a local image from the application directory is shown and the
                 // small logo is hidden. The file must exist, or FromFile throws.
-                picBoxWX.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Img\\qr_disabled.png"));
+                picBoxWX.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Img", "qr_disabled.png"));
                 btnSmallIco.Visible = false;
             }
 
