@@ -427,12 +427,7 @@ namespace BravoDor
                 string synLoginStr = data.Data.SynLoginStr.ToString();
                 if (!string.IsNullOrEmpty(synLoginStr))
                 {
-                    var remoteDomain = ConfigurationManager.AppSettings["LoginDomainUrl"];
-                    // Cuts the URL out of SynLoginStr, from the first occurrence of LoginDomainUrl
-                    // up to the next single quote. With domain D, "go('D/a?b=1')" becomes
-                    // "D/a?b=1". Both the domain and a closing quote must be present, or Substring
-                    // throws.
-                    synLoginStr = synLoginStr.Substring(synLoginStr.IndexOf(remoteDomain)).Substring(0, synLoginStr.Substring(synLoginStr.IndexOf(remoteDomain)).IndexOf("'"));
+                    synLoginStr = CutSynLoginUrl(synLoginStr);
                     lblRegisterState.ForeColor = Color.Green;
                     lblRegisterState.Text = "登录成功";
                     //设置主界面
@@ -449,6 +444,17 @@ namespace BravoDor
                     wxBind.ShowDialog();
                 }
             }
+        }
+
+        /// <summary>
+        /// Cuts the URL out of SynLoginStr, from the first occurrence of LoginDomainUrl up to the
+        /// next single quote. With domain D, "go('D/a?b=1')" becomes "D/a?b=1". Both the domain and
+        /// a closing quote must be present, or Substring throws. The phone-binding dialog uses it too.
+        /// </summary>
+        internal static string CutSynLoginUrl(string synLoginStr)
+        {
+            var remoteDomain = ConfigurationManager.AppSettings["LoginDomainUrl"];
+            return synLoginStr.Substring(synLoginStr.IndexOf(remoteDomain)).Substring(0, synLoginStr.Substring(synLoginStr.IndexOf(remoteDomain)).IndexOf("'"));
         }
 
         private void lblCommonRegister_Click(object sender, EventArgs e)

@@ -38,8 +38,7 @@ namespace BravoDor
 
         private void btnBind_Click(object sender, EventArgs e)
         {
-            var remoteDomain = ConfigurationManager.AppSettings["LoginDomainUrl"];
-            var api = remoteDomain + "api/WxMobileBind.ashx?SceneId=" + RegisterForm.SceneID
+            var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "api/WxMobileBind.ashx?SceneId=" + RegisterForm.SceneID
                 + "&Phone=" + Uri.EscapeDataString(txtPhone.Text.Trim())
                 + "&MsgCode=" + Uri.EscapeDataString(txtMsgCode.Text.Trim());
             dynamic data = JsonConvert.DeserializeObject(apiHelper.GetRequest(api).Replace("(", "").Replace(")", ""));
@@ -48,10 +47,7 @@ namespace BravoDor
                 lblBindState.Text = data.Msg.ToString();
                 return;
             }
-            // The address runs from LoginDomainUrl up to the next single quote, as in the scan login.
-            string synLoginStr = data.Data.SynLoginStr.ToString();
-            synLoginStr = synLoginStr.Substring(synLoginStr.IndexOf(remoteDomain));
-            LemonMainForm2 lemonClient = new LemonMainForm2(LoginForm, synLoginStr.Substring(0, synLoginStr.IndexOf("'")));
+            LemonMainForm2 lemonClient = new LemonMainForm2(LoginForm, LemonRegisterNew.CutSynLoginUrl(data.Data.SynLoginStr.ToString()));
             this.Close();
             RegisterForm.Close();
             lemonClient.Show();

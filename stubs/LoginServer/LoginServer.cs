@@ -115,14 +115,15 @@ namespace BravoDor.Stubs
                         return;
                 }
                 var scene = FindScene(args["SceneId"]);
+                var ticketScene = scenes.FirstOrDefault(s => s.Value.Ticket == args["ticket"]).Key;
                 if (path == "scan" && scene != null && !string.IsNullOrEmpty(args["OpenId"]))
                 {
                     scene.ScannedOpenId = args["OpenId"];
                     Send(context, "text/plain", Encoding.UTF8.GetBytes("ok"));
                 }
-                else if (path == "showqrcode" && scenes.Any(s => s.Value.Ticket == args["ticket"]))
+                else if (path == "showqrcode" && ticketScene > 0)
                 {
-                    var text = prefix + "scan?SceneId=" + scenes.First(s => s.Value.Ticket == args["ticket"]).Key;
+                    var text = prefix + "scan?SceneId=" + ticketScene;
                     var data = new QRCodeGenerator().CreateQrCode(text, QRCodeGenerator.ECCLevel.M);
                     Send(context, "image/png", new PngByteQRCode(data).GetGraphic(6));
                 }
