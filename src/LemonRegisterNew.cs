@@ -193,8 +193,8 @@ namespace BravoDor
             return param.ToString();
         }
         /// <summary>
-        /// Posts param as a form body, with queryParam in the URL and a 5000 ms timeout. Only a
-        /// failed read returns null; errors from connecting or from GetResponse reach the caller.
+        /// Posts param as a form body, with queryParam in the URL and a 5000 ms timeout. Returns
+        /// null when the post fails: no connection, a timeout, an error status or a failed read.
         /// </summary>
         private string Query(string url, string queryParam, string param)
         {
@@ -205,15 +205,16 @@ namespace BravoDor
             request.Timeout = 5000;
             request.ContentType = "application/x-www-form-urlencoded";
             request.ContentLength = postData.Length;
-            Stream myRequestStream = request.GetRequestStream();
-            myRequestStream.Write(postData, 0, postData.Length);
-            myRequestStream.Close();
-            var response = request.GetResponse() as HttpWebResponse;
-            var responseStream = response.GetResponseStream();
-            var reader = new StreamReader(responseStream, Encoding.UTF8);
+            StreamReader reader = null;
             string result;
             try
             {
+                Stream myRequestStream = request.GetRequestStream();
+                myRequestStream.Write(postData, 0, postData.Length);
+                myRequestStream.Close();
+                var response = request.GetResponse() as HttpWebResponse;
+                var responseStream = response.GetResponseStream();
+                reader = new StreamReader(responseStream, Encoding.UTF8);
                 result = reader.ReadToEnd();
                 return result;
             }
@@ -224,14 +225,14 @@ namespace BravoDor
             finally
             {
                 // Closing frees the connection for the next post, after a good read too.
-                reader.Close();
+                reader?.Close();
             }
             return null;
         }
 
         private Tuple<bool, string> DeserileResult(string result)
         {
-            // A null body from a failed read and a body without the callback name both map to the
+            // A null body from a failed post and a body without the callback name both map to the
             // network error message.
             if (string.IsNullOrEmpty(result) || result.IndexOf("commonRegisterMsg") < 0)
             {
@@ -285,13 +286,13 @@ namespace BravoDor
         {
             StringBuilder param = new StringBuilder();
             param.Append("Phone=");
-            param.Append(txtPhone.Text.Trim());
+            param.Append(Uri.EscapeDataString(txtPhone.Text.Trim()));
             param.Append("&Password=");
-            param.Append(txtPassWord.Text.Trim());
+            param.Append(Uri.EscapeDataString(txtPassWord.Text.Trim()));
             param.Append("&UserEmail=");
-            param.Append(txtEmail.Text.Trim());
+            param.Append(Uri.EscapeDataString(txtEmail.Text.Trim()));
             param.Append("&MsgCode=");
-            param.Append(txtValidateMsg.Text.Trim());
+            param.Append(Uri.EscapeDataString(txtValidateMsg.Text.Trim()));
             return param.ToString();
         }
 
@@ -347,15 +348,24 @@ namespace BravoDor
         {
             var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "api/WxQrToken.ashx";
             // Unwraps the JSONP reply by removing all parentheses. SceneID is updated only when
-            // State is true, and the scan poll uses whatever value it then holds.
-            var tokenStr = apiHelper.GetRequest(api).Replace("(", "").Replace(")", "");
+            // State is true, and the scan poll uses whatever value it then holds. A failed request
+            // leaves no ticket.
             var ticket = "";
-            dynamic data = JsonConvert.DeserializeObject(tokenStr);
-            if (data.State == true)
+            try
             {
-                ticket = data.Data.Ticket.ToString();
-                SceneID = int.Parse(data.Data.SceneId.ToString());
+                var tokenStr = apiHelper.GetRequest(api).Replace("(", "").Replace(")", "");
+                dynamic data = JsonConvert.DeserializeObject(tokenStr);
+                if (data.State == true)
+                {
+                    ticket = data.Data.Ticket.ToString();
+                    SceneID = int.Parse(data.Data.SceneId.ToString());
+                }
             }
+            catch (WebException re)
+            {
+                Console.WriteLine(re.Message);
+            }
+            var previousImage = picBoxWX.Image;
             if (!string.IsNullOrEmpty(ticket))
             {
                 // The QR image URL is WxQrCodeUrl followed by the ticket. It is read whole, which frees
@@ -371,7 +381,7 @@ namespace BravoDor
                 picBoxWX.Image = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Img", "qr_disabled.png"));
                 btnSmallIco.Visible = false;
             }
-
+            previousImage?.Dispose();
         }
 
         /// <summary>
@@ -417,11 +427,20 @@ namespace BravoDor
         private void WXLoginScaned()
         {
             var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "api/WxLoginScaned.ashx?SceneId=" + SceneID;
-            var jsonStr = apiHelper.GetRequest(api).Replace("(", "").Replace(")", "");
+            string jsonStr;
+            try
+            {
+                jsonStr = apiHelper.GetRequest(api).Replace("(", "").Replace(")", "");
+            }
+            catch (WebException re)
+            {
+                Console.WriteLine(re.Message);
+                return;
+            }
             dynamic data = JsonConvert.DeserializeObject(jsonStr);
             // A bound account with a non-empty SynLoginStr opens the main window, and an unbound
-            // one gets the phone-binding dialog. Any other reply does nothing, and the next tick
-            // polls again.
+            // one gets the phone-binding dialog. Any other reply or a failed request does nothing,
+            // and the next tick polls again.
             if (data.State == true && data.Data.Binded == true)
             {
                 string synLoginStr = data.Data.SynLoginStr.ToString();
@@ -441,7 +460,10 @@ namespace BravoDor
                 if (data.State == true && data.Data.Binded == false)
                 {
                     LemonWXMobileBind wxBind = new LemonWXMobileBind(LoginForm, apiHelper, this);
+                    // Polling pauses while the dialog is open, or each tick would open another one.
+                    timerWXScaned.Stop();
                     wxBind.ShowDialog();
+                    timerWXScaned.Start();
                 }
             }
         }

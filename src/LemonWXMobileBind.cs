@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Net;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 
@@ -32,7 +33,11 @@ namespace BravoDor
                 return;
             }
             var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "Default/Services/SendSMSForConfirm.ashx?Phone=" + phone + "&stype=2";
-            dynamic data = JsonConvert.DeserializeObject(apiHelper.GetRequest(api).Replace("(", "").Replace(")", ""));
+            dynamic data = Request(api);
+            if (data == null)
+            {
+                return;
+            }
             lblBindState.Text = data.result == 1 ? "发送信息成功" : "发送信息失败";
         }
 
@@ -41,7 +46,11 @@ namespace BravoDor
             var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "api/WxMobileBind.ashx?SceneId=" + RegisterForm.SceneID
                 + "&Phone=" + Uri.EscapeDataString(txtPhone.Text.Trim())
                 + "&MsgCode=" + Uri.EscapeDataString(txtMsgCode.Text.Trim());
-            dynamic data = JsonConvert.DeserializeObject(apiHelper.GetRequest(api).Replace("(", "").Replace(")", ""));
+            dynamic data = Request(api);
+            if (data == null)
+            {
+                return;
+            }
             if (data.State != true)
             {
                 lblBindState.Text = data.Msg.ToString();
@@ -51,6 +60,20 @@ namespace BravoDor
             this.Close();
             RegisterForm.Close();
             lemonClient.Show();
+        }
+
+        /// <summary>Gets api and unwraps its JSONP reply; when the request fails, shows that and returns null.</summary>
+        private object Request(string api)
+        {
+            try
+            {
+                return JsonConvert.DeserializeObject(apiHelper.GetRequest(api).Replace("(", "").Replace(")", ""));
+            }
+            catch (WebException)
+            {
+                lblBindState.Text = "网络异常请稍后重试";
+                return null;
+            }
         }
     }
 }

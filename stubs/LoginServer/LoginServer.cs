@@ -39,6 +39,9 @@ namespace BravoDor.Stubs
         /// <summary>Every ticket request fails, as when WeChat can't be reached.</summary>
         public bool NoWeChat { get; set; }
 
+        /// <summary>Every request is answered 503, as when the account server is down.</summary>
+        public bool Down { get; set; }
+
         public LoginServer(string prefix)
         {
             this.prefix = prefix;
@@ -83,6 +86,12 @@ namespace BravoDor.Stubs
 
         private void Handle(HttpListenerContext context)
         {
+            if (Down)
+            {
+                context.Response.StatusCode = 503;
+                context.Response.Close();
+                return;
+            }
             var request = context.Request;
             var args = new NameValueCollection();
             AddPairs(args, request.Url.Query.TrimStart('?'));

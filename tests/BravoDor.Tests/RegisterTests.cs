@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Xunit;
@@ -69,6 +70,9 @@ namespace BravoDor.Tests
                 phone.Text = "8613800000004";
                 Assert.Null(Ui.MessageOf(send.PerformClick));
                 Assert.Equal("发送信息失败", Ui.Find<Label>(register, "lblRegisterState").Text);
+                phone.Text = "13800000007";
+                stand.WhileDown(send.PerformClick);
+                Assert.Equal("网络异常请稍后重试", Ui.Find<Label>(register, "lblRegisterState").Text);
             });
         }
 
@@ -81,7 +85,7 @@ namespace BravoDor.Tests
             Ui.WithRegister(register =>
             {
                 shown = register;
-                Fill(register, "new@example.com", "secret1", "secret1", "13800000002");
+                Fill(register, "new@example.com", "pass&word=1+", "pass&word=1+", "13800000002");
                 Ui.Find<Button>(register, "btnSendMsg").PerformClick();
                 var code = Ui.Find<TextBox>(register, "txtValidateMsg");
                 var good = stand.Server.Codes["13800000002"];
@@ -98,6 +102,7 @@ namespace BravoDor.Tests
             Assert.Equal("注册成功", state.Text);
             Assert.Equal(Color.Green, state.ForeColor);
             Assert.False(shown.Visible);
+            Assert.Equal("pass&word=1+", ((Dictionary<string, string>)Ui.Member(stand.Server, "passwords"))["13800000002"]);
         }
 
         [Fact]

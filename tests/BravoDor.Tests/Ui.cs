@@ -31,6 +31,20 @@ namespace BravoDor.Tests
             return new WebAPIHelper().GetRequest(Url + path);
         }
 
+        /// <summary>Runs act while the stand-in answers every request with an error status.</summary>
+        public void WhileDown(Action act)
+        {
+            Server.Down = true;
+            try
+            {
+                act();
+            }
+            finally
+            {
+                Server.Down = false;
+            }
+        }
+
         public void Dispose()
         {
             Server.Stop();

@@ -2,6 +2,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
+using Timer = System.Windows.Forms.Timer;
 
 namespace BravoDor.Tests
 {
@@ -45,6 +46,14 @@ namespace BravoDor.Tests
                 Assert.Equal(new System.Drawing.Size(190, 190), picture.Image.Size);
                 Assert.False(Ui.IsServedQr(picture.Image));
                 Assert.False(logo.Visible);
+                Ui.Click(picture);
+                stand.WhileDown(() =>
+                {
+                    Ui.Click(picture);
+                    var end = System.DateTime.Now.AddSeconds(1);
+                    Ui.Pump(() => System.DateTime.Now > end); // the scan polls fail too
+                });
+                Assert.False(Ui.IsServedQr(picture.Image));
             });
         }
 
@@ -78,7 +87,7 @@ namespace BravoDor.Tests
         [Fact]
         public void UnboundScanBindsPhoneThenOpensMainWindow()
         {
-            string sent = null, refused = null;
+            string failed = null, sent = null, refused = null;
             var login = Ui.WithRegister(register =>
             {
                 Ui.WhenOpen<LemonWXMobileBind>(bind =>
@@ -86,8 +95,12 @@ namespace BravoDor.Tests
                     var state = Ui.Find<Label>(bind, "lblBindState");
                     var code = Ui.Find<TextBox>(bind, "txtMsgCode");
                     var submit = Ui.Find<Button>(bind, "btnBind");
+                    var send = Ui.Find<Button>(bind, "btnSendMsg");
+                    Assert.False(((Timer)Ui.Member(register, "timerWXScaned")).Enabled);
                     Ui.Find<TextBox>(bind, "txtPhone").Text = "13800000006";
-                    Ui.Find<Button>(bind, "btnSendMsg").PerformClick();
+                    stand.WhileDown(send.PerformClick);
+                    failed = state.Text;
+                    send.PerformClick();
                     sent = state.Text;
                     var good = stand.Server.Codes["13800000006"];
                     code.Text = good == "000000" ? "111111" : "000000";
@@ -100,6 +113,7 @@ namespace BravoDor.Tests
                 Scan(register, "erin");
                 Ui.Pump(() => Application.OpenForms.OfType<LemonMainForm2>().Any());
             });
+            Assert.Equal("网络异常请稍后重试", failed);
             Assert.Equal("发送信息成功", sent);
             Assert.Equal("验证码错误", refused);
             Ui.CloseMainWindow(login);
