@@ -30,7 +30,7 @@ namespace BravoDor
         private bool hasError;
         private bool phoneError;
 
-        private void Timer1_Tick(object sender, EventArgs e)
+        private void timerCount_Tick(object sender, EventArgs e)
         {
             if (count < 0)
             {
@@ -48,7 +48,7 @@ namespace BravoDor
             InitializeComponent();
             timerCount.Interval = 1000;
             timerCount.Enabled = false;
-            timerCount.Tick += Timer1_Tick;
+            timerCount.Tick += timerCount_Tick;
             btnSendMsg.BackColor = Color.FromArgb(34, 203, 102);
         }
 
@@ -62,7 +62,7 @@ namespace BravoDor
             LoginForm = loginForm;
             timerCount.Interval = 1000;
             timerCount.Enabled = false;
-            timerCount.Tick += Timer1_Tick;
+            timerCount.Tick += timerCount_Tick;
             btnSendMsg.BackColor = Color.FromArgb(34, 203, 102);
         }
 
@@ -402,12 +402,12 @@ namespace BravoDor
             timerWXScaned.Enabled = true;
             // Removing the handler before adding it leaves exactly one Tick handler after repeated
             // clicks, so the poll never runs twice per interval.
-            timerWXScaned.Tick -= Timer2_Tick;
-            timerWXScaned.Tick += Timer2_Tick;
+            timerWXScaned.Tick -= timerWXScaned_Tick;
+            timerWXScaned.Tick += timerWXScaned_Tick;
 
         }
 
-        private void Timer2_Tick(object sender, EventArgs e)
+        private void timerWXScaned_Tick(object sender, EventArgs e)
         {
             // Polling stops itself on the first tick after the WeChat panel is hidden. Switching
             // tabs does not touch the timer.
