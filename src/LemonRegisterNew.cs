@@ -171,7 +171,7 @@ namespace BravoDor
                 var postParams = InitParams();
                 var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "Default/Services/SendSMSForConfirm.ashx";
                 var result = Query(api, "callback=commonRegisterMsg", postParams);
-                var sendResultTuple = DeserileResult(result);
+                var sendResultTuple = DeserializeResult(result);
                 if (sendResultTuple.Item1 && sendResultTuple.Item2 == "PhoneHasBeenReg")
                 {
                     MessageBox.Show("此手机号已被注册，请直接用这个手机号登录或更换手机号注册");
@@ -230,7 +230,7 @@ namespace BravoDor
             return null;
         }
 
-        private Tuple<bool, string> DeserileResult(string result)
+        private Tuple<bool, string> DeserializeResult(string result)
         {
             // A null body from a failed post and a body without the callback name both map to the
             // network error message.
@@ -266,7 +266,7 @@ namespace BravoDor
                 var api = ConfigurationManager.AppSettings["LoginDomainUrl"] + "api/Register.ashx";
                 var result = Query(api, "callback=commonRegister", registerParams);
                 // 4 反序列化返回结果
-                var registerResult = DeserileRegisterResult(result);
+                var registerResult = DeserializeRegisterResult(result);
                 if (registerResult.Item1)
                 {
                     lblRegisterState.ForeColor = Color.Green;
@@ -296,7 +296,7 @@ namespace BravoDor
             return param.ToString();
         }
 
-        private Tuple<bool, string> DeserileRegisterResult(string result)
+        private Tuple<bool, string> DeserializeRegisterResult(string result)
         {
             if (string.IsNullOrEmpty(result) || result.IndexOf("commonRegister") < 0)
             {
