@@ -206,17 +206,15 @@ namespace BravoDor
             request.ContentType = "application/x-www-form-urlencoded";
             request.ContentLength = postData.Length;
             StreamReader reader = null;
-            string result;
             try
             {
                 Stream myRequestStream = request.GetRequestStream();
                 myRequestStream.Write(postData, 0, postData.Length);
                 myRequestStream.Close();
-                var response = request.GetResponse() as HttpWebResponse;
+                var response = request.GetResponse();
                 var responseStream = response.GetResponseStream();
                 reader = new StreamReader(responseStream, Encoding.UTF8);
-                result = reader.ReadToEnd();
-                return result;
+                return reader.ReadToEnd();
             }
             catch (Exception re)
             {
